@@ -11,6 +11,7 @@ public static int FourthIndex;
 public static int Sum;
 public static int smax;
 public static bool IsInitialized;
+public static OneBasedArray a;
 public static void Main()
 { InitializeModules();
 // The array must exist before ComputeMaxSum reads into it.
@@ -107,6 +108,7 @@ public sealed partial class OneBasedArray : System.Collections.IEnumerable, Syst
 { public OneBasedArray()
 { NullBasedArray = new int[1000];
 }
+public int[] NullBasedArray;
 public OneBasedArray Clone()
 { OneBasedArray copy=new OneBasedArray();
 System.Array.Copy(NullBasedArray,copy.NullBasedArray,1000);
@@ -159,4 +161,8 @@ return false;
 public partial class ModuleInfoAttribute : System.Attribute
 { public string ModuleName;
 public int count;
+public ModuleInfoAttribute(int count, string ModuleName)
+{ this.count=count;
+this.ModuleName=ModuleName;
+}
 }
