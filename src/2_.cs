@@ -11,6 +11,7 @@ public static int FourthIndex;
 public static int Sum;
 public static int smax;
 public static bool IsInitialized;
+public static bool Found;
 public static OneBasedArray a;
 public static void Main()
 { InitializeModules();
@@ -21,9 +22,8 @@ PABCSystem.PABCSystem.__FinalizeModule__();
 }
 public static void ComputeMaxSum()
 { PABCSystem.PABCSystem.Read(ref Length);
-// -500 is a sentinel for "no even sum found"; if a real even maximum equals -500, the "not found"
-// message is printed instead of it.
-smax=-500;
+// Found tells whether any even sum has been kept; smax holds the maximum only once it is set.
+Found=false;
 int count=Length;
 Index=1;
 if(!(Index>count))
@@ -58,8 +58,10 @@ if(!(FourthIndex>fourthLimit))
 { Sum=a.NullBasedArray[Index-1]+a.NullBasedArray[SecondIndex-1]+a.NullBasedArray[ThirdIndex-1]+a.NullBasedArray[FourthIndex-1];
 // A sum is kept only when it is even and strictly greater than the current maximum, so with inputs
 // 1 2 3 4 5 the quadruples give 10, 11, 12, 13 and 14, and 14 wins.
-if(((Sum%2!=0?false:true)&&(Sum>smax?true:false))!=false)
-smax=Sum;
+if(((Sum%2!=0?false:true)&&(!Found||Sum>smax?true:false))!=false)
+{ smax=Sum;
+Found=true;
+}
 if(!(FourthIndex<fourthLimit))
 { break;
 }
@@ -84,7 +86,7 @@ if(!(Index<firstLimit))
 Index++;
 }
 }
-if(smax==-500)
+if(!Found)
 PABCSystem.PABCSystem.Writeln("Не найдено");
 else
 PABCSystem.PABCSystem.Writeln(smax);

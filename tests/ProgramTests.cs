@@ -23,6 +23,7 @@ public class ProgramTests
     [Theory]
     [InlineData("3\n1 2 3\n", "Не найдено")]
     [InlineData("4\n1 2 3 5\n", "Не найдено")]
+    [InlineData("4\n-200 -200 -200 -200\n", "-800")]
     public void SumBranches(string input, string expected)
     {
         Assert.Equal(expected, Run(input));
