@@ -1,5 +1,5 @@
 // Stand-in for the runtime modules PABCSystem, PABCExtensions and __RedirectIOMode, which no
-// registry serves: only the members that src/2_.cs calls, reading and writing the console.
+// registry serves: only the members that src/Program.cs calls, reading and writing the console.
 using System;
 using System.Collections.Generic;
 using System.Text;
