@@ -58,7 +58,7 @@ if(!(FourthIndex>fourthLimit))
 { Sum=a.NullBasedArray[Index-1]+a.NullBasedArray[SecondIndex-1]+a.NullBasedArray[ThirdIndex-1]+a.NullBasedArray[FourthIndex-1];
 // A sum is kept only when it is even and strictly greater than the current maximum, so with inputs
 // 1 2 3 4 5 the quadruples give 10, 11, 12, 13 and 14, and 14 wins.
-if(((Sum%2!=0?false:true)&&(!Found||Sum>smax?true:false))!=false)
+if(Sum%2==0&&(!Found||Sum>smax))
 { smax=Sum;
 Found=true;
 }
@@ -102,7 +102,7 @@ PABCExtensions.PABCExtensions.__InitModule__();
 }
 }
 public static void EnsureArray()
-{ if(((object)a==null))
+{ if((object)a==null)
 a=new OneBasedArray();
 }
 }
@@ -126,7 +126,7 @@ set
 }
 }
 System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
-{ return ((System.Collections.IEnumerable)NullBasedArray).GetEnumerator();
+{ return NullBasedArray.GetEnumerator();
 }
 public System.Collections.Generic.IEnumerator<int> GetEnumerator()
 { return ((System.Collections.Generic.IEnumerable<int>)NullBasedArray).GetEnumerator();
