@@ -12,7 +12,7 @@ public static int Sum;
 public static int smax;
 public static bool IsInitialized;
 public static bool Found;
-public static OneBasedArray a;
+public static OneBasedArray Numbers;
 public static void Main()
 { InitializeModules();
 // The array must exist before ComputeMaxSum reads into it.
@@ -28,7 +28,7 @@ int count=Length;
 Index=1;
 if(!(Index>count))
 for(; ; )
-{ PABCSystem.PABCSystem.Read(ref a.NullBasedArray[Index-1]);
+{ PABCSystem.PABCSystem.Read(ref Numbers.NullBasedArray[Index-1]);
 if(!(Index<count))
 { break;
 }
@@ -55,7 +55,7 @@ if(!(ThirdIndex>thirdLimit))
 FourthIndex=ThirdIndex+1;
 if(!(FourthIndex>fourthLimit))
 { for(; ; )
-{ Sum=a.NullBasedArray[Index-1]+a.NullBasedArray[SecondIndex-1]+a.NullBasedArray[ThirdIndex-1]+a.NullBasedArray[FourthIndex-1];
+{ Sum=Numbers.NullBasedArray[Index-1]+Numbers.NullBasedArray[SecondIndex-1]+Numbers.NullBasedArray[ThirdIndex-1]+Numbers.NullBasedArray[FourthIndex-1];
 // A sum is kept only when it is even and strictly greater than the current maximum, so with inputs
 // 1 2 3 4 5 the quadruples give 10, 11, 12, 13 and 14, and 14 wins.
 if(Sum%2==0&&(!Found||Sum>smax))
@@ -102,8 +102,8 @@ PABCExtensions.PABCExtensions.__InitModule__();
 }
 }
 public static void EnsureArray()
-{ if((object)a==null)
-a=new OneBasedArray();
+{ if((object)Numbers==null)
+Numbers=new OneBasedArray();
 }
 }
 public sealed partial class OneBasedArray : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
